@@ -59,7 +59,7 @@ namespace ValdeTix
             Browser.IsVisible = true;
 
             // Hide navbar on internal pages
-            if (e.Url.IndexOf("valdetix.com") < 0)
+            if (new Uri(e.Url).Host.IndexOf("valdetix.com") < 0)
             {
                 Navbar.IsVisible = true;
                 return;

@@ -19,8 +19,6 @@ namespace ValdeTix
 
     public partial class App
     {
-        private void InitializeComponent()
-        {
-        }
+        private void InitializeComponent() { }
     }
 }
